@@ -774,15 +774,16 @@ namespace BakPokus
             if (vrcholy.Count > 1)
                 vrcholy.Sort((v1, v2) => v1.GrafoveId.CompareTo(v2.GrafoveId));
 
-            // Rows and columns follow the id-sorted vertex list, while readers index the matrix
-            // directly by GrafoveId. A vertex's row therefore matches its id only while ids run
-            // from 0 to n-1 with no gap.
+            // Rows and columns follow the id-sorted vertex list, and readers index the matrix
+            // directly by GrafoveId, so the ids are renumbered to 0..n-1 in that order below. A
+            // deleted vertex would otherwise leave a gap in the ids.
             double[,] distance = new double[vrcholy.Count, vrcholy.Count];
 
             /* Procházím celou matici a při první iteraci spočtu vzdělenosti podle
              * přímek*/
             for (int i = 0; i < vrcholy.Count; i++)
             {
+                vrcholy[i].GrafoveId = i;
                 for (int j = 0; j < vrcholy.Count; j++)
                 {
                     //pokud jsem na nultém prvku matice

@@ -181,7 +181,7 @@ namespace BakPokus
                 double ohod;
                 if (!double.TryParse(hranaOhodEdit.Text, out ohod))
                 {
-                    Hlaseni.Chyba("Špatně zadané ohodnocení!", vrcholOhodEdit);
+                    Hlaseni.Chyba("Špatně zadané ohodnocení!", hranaOhodEdit);
                     return;
                 }
                 else
@@ -189,7 +189,7 @@ namespace BakPokus
                     ohod = Double.Parse(hranaOhodEdit.Text);
                     if (ohod < 1)
                     {
-                        Hlaseni.Chyba("Ohodnocení nemůže být záporné nebo nulové!", vrcholOhodEdit);
+                        Hlaseni.Chyba("Ohodnocení nemůže být záporné nebo nulové!", hranaOhodEdit);
                         return;
                     }
                 }
@@ -277,6 +277,8 @@ namespace BakPokus
                     else
                     {
                         editor.NovyGraf();
+                        Nastaveni.PuvodniSirka = platno.Picture.Width;
+                        Nastaveni.PuvodniDelka = platno.Picture.Height;
                     }
                 }
             }
@@ -399,9 +401,9 @@ namespace BakPokus
                             InicializaceProjektu();
                         }
 
-                        resetujZoomToolStripMenuItem_Click(sender, e);
                         Nastaveni.PuvodniSirka = platno.Picture.Width;
                         Nastaveni.PuvodniDelka = platno.Picture.Height;
+                        resetujZoomToolStripMenuItem_Click(sender, e);
 
                         editor.VlozPlatno(this.platno);
 

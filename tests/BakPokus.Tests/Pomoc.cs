@@ -94,6 +94,16 @@ namespace BakPokus.Tests
             };
         }
 
+        /// <summary>Zadá v souborovém dialogu cestu a potvrdí ji.</summary>
+        protected static Action<Form> Soubor(string cesta)
+        {
+            return d =>
+            {
+                d.Controls.OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = cesta;
+                d.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+            };
+        }
+
         /// <summary>Otevře hlavní okno a založí v něm nový projekt bez pozadí.</summary>
         protected static editorGrafu Okno(int sirka = 400, int delka = 400)
         {
@@ -121,6 +131,14 @@ namespace BakPokus.Tests
         protected static void Klik(editorGrafu okno, MouseButtons tlacitko, int x, int y)
         {
             Mys(okno, tlacitko, new Point(x, y), new Point(x, y));
+        }
+
+        /// <summary>Pravý klik na prvek; vrací název a ohodnocení, jak je ukáže skupina Vrchol či Hrana.</summary>
+        protected static string Vyber(editorGrafu okno, int x, int y)
+        {
+            Klik(okno, MouseButtons.Right, x, y);
+            string skupina = Pole<GroupBox>(okno, "vrcholGroup").Enabled ? "vrchol" : "hrana";
+            return Pole<TextBox>(okno, skupina + "NazevEdit").Text + " " + Pole<TextBox>(okno, skupina + "OhodEdit").Text;
         }
 
         /// <summary>Nakreslí vrcholy levými kliky a hrany tahy mezi nimi (dvojice indexů).</summary>
