@@ -28,10 +28,11 @@ namespace BakPokus.Tests
 
         public void Dispose()
         {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                f.Dispose();
+            // Výchozí hodnoty dřív, než zavírané okno zapíše nastaveni.ini.
             Environment.CurrentDirectory = Slozka;
             Nastaveni.Init();
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                f.Dispose();
         }
 
         /// <summary>
@@ -117,6 +118,32 @@ namespace BakPokus.Tests
         {
             return Pole<Editor>(okno, "editor");
         }
+
+        /// <summary>Vrcholy grafu v editoru okna.</summary>
+        protected static List<GrafVrchol> Vrcholy(editorGrafu okno)
+        {
+            return Pole<List<GrafVrchol>>(Pole<object>(EditorOkna(okno), "graf"), "vrcholy");
+        }
+
+        protected static List<GrafHrana> Hrany(editorGrafu okno)
+        {
+            return Pole<List<GrafHrana>>(Pole<object>(EditorOkna(okno), "graf"), "hrany");
+        }
+
+        protected static Size Platno(editorGrafu okno)
+        {
+            return Pole<KresliciPlatno>(okno, "platno").Picture.Size;
+        }
+
+        /// <summary>Cesta k souboru v dočasné složce; případný starý soubor smaže.</summary>
+        protected static string Docasny(string nazev)
+        {
+            string cesta = Path.Combine(Path.GetTempPath(), nazev);
+            File.Delete(cesta);
+            return cesta;
+        }
+
+        protected static readonly Action<Form> Zavri = x => x.Close();
 
         /// <summary>Myš na plátně, jak ji předávají události: najetí, stisk, případný tah a puštění.</summary>
         protected static void Mys(editorGrafu okno, MouseButtons tlacitko, Point od, Point kam)

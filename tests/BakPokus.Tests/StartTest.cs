@@ -25,5 +25,15 @@ namespace BakPokus.Tests
             Assert.Equal(1, Nastaveni.PeroHrana.Width);
             Assert.Equal(System.Drawing.Color.FromArgb(255, 20, 147), Nastaveni.VrcholObvod.Color);
         }
+
+        [Fact]
+        public void Napoveda_UkazeOvladaniAOProgramu()
+        {
+            editorGrafu okno = new editorGrafu();
+            okno.Show();
+
+            Assert.Equal(new[] { "Ovládání" }, Obsluz(() => Klik(okno, "ovládáníMenuItem")));
+            Assert.Equal(new[] { "O programu" }, Obsluz(() => Klik(okno, "oProgramuToolStripMenuItem")));
+        }
     }
 }
