@@ -89,8 +89,7 @@ namespace BakPokus.Tests
             Directory.CreateDirectory(slozka);
             File.Copy(Path.Combine(Slozka, "nastaveni.ini"), Path.Combine(slozka, "nastaveni.ini"), true);
             Directory.SetCurrentDirectory(slozka);
-            editorGrafu okno = new editorGrafu();
-            okno.Show();
+            editorGrafu okno = Prazdne();
             Nastaveni.AktivacniCas = 7;
 
             Klik(okno, "ukončitMenuItem");

@@ -53,7 +53,7 @@ namespace BakPokus.Tests
                     if (ceka || okno == null)
                         return;
                     tituly.Add(okno.Text);
-                    Action<Form> obsluha = dalsi < obsluhy.Length ? obsluhy[dalsi++] : (x => x.Close());
+                    Action<Form> obsluha = dalsi < obsluhy.Length ? obsluhy[dalsi++] : Zavri;
                     ceka = true;
                     okno.BeginInvoke((Action)(() => { ceka = false; obsluha(okno); }));
                 };
@@ -76,7 +76,7 @@ namespace BakPokus.Tests
         /// <summary>Klikne na položku menu či tlačítko formuláře podle názvu jeho pole.</summary>
         protected static void Klik(object o, string nazev)
         {
-            object prvek = o.GetType().GetField(nazev, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+            object prvek = Pole<object>(o, nazev);
             if (prvek is ToolStripItem)
                 ((ToolStripItem)prvek).PerformClick();
             else
@@ -105,11 +105,18 @@ namespace BakPokus.Tests
             };
         }
 
-        /// <summary>Otevře hlavní okno a založí v něm nový projekt bez pozadí.</summary>
-        protected static editorGrafu Okno(int sirka = 400, int delka = 400)
+        /// <summary>Otevře hlavní okno bez projektu.</summary>
+        protected static editorGrafu Prazdne()
         {
             editorGrafu okno = new editorGrafu();
             okno.Show();
+            return okno;
+        }
+
+        /// <summary>Otevře hlavní okno a založí v něm nový projekt bez pozadí.</summary>
+        protected static editorGrafu Okno(int sirka = 400, int delka = 400)
+        {
+            editorGrafu okno = Prazdne();
             Obsluz(() => Klik(okno, "novýMenuItem"), BezPozadi(sirka.ToString(), delka.ToString()));
             return okno;
         }

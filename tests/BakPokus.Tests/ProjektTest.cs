@@ -35,8 +35,7 @@ namespace BakPokus.Tests
         {
             string text = Docasny("neobrazek.png");
             File.WriteAllText(text, "neni obrazek");
-            editorGrafu okno = new editorGrafu();
-            okno.Show();
+            editorGrafu okno = Prazdne();
 
             var okna = Obsluz(() => Klik(okno, "novýMenuItem"),
                 BezPozadi("399", "500"), Zavri, BezPozadi("400", "4001"), Zavri, BezPozadi("4OO", "400"), Zavri,
@@ -52,8 +51,7 @@ namespace BakPokus.Tests
             string obrazek = Docasny("pozadi.png"), soubor = Docasny("projekt.grf");
             using (Bitmap bmp = new Bitmap(500, 450))
                 bmp.Save(obrazek, ImageFormat.Png);
-            editorGrafu okno = new editorGrafu();
-            okno.Show();
+            editorGrafu okno = Prazdne();
             Obsluz(() => Klik(okno, "novýMenuItem"), SObrazkem(obrazek));
             Graf(okno, new[] { new Point(100, 100), new Point(200, 100) }, 0, 1);
             Vyber(okno, 100, 100);
@@ -66,8 +64,7 @@ namespace BakPokus.Tests
             Klik(okno, "vrcholUlozButton");
             Klik(okno, "uložitMenuItem");
 
-            editorGrafu otevrene = new editorGrafu();
-            otevrene.Show();
+            editorGrafu otevrene = Prazdne();
             Obsluz(() => Klik(otevrene, "otevřítToolStripMenuItem"), Soubor(soubor));
 
             Assert.Equal(new[] { "v1 3", "Brno 1" }, Vrcholy(otevrene).Select(v => v.Nazev + " " + v.Ohodnoceni));

@@ -29,8 +29,7 @@ namespace BakPokus.Tests
         [Fact]
         public void Napoveda_UkazeOvladaniAOProgramu()
         {
-            editorGrafu okno = new editorGrafu();
-            okno.Show();
+            editorGrafu okno = Prazdne();
 
             Assert.Equal(new[] { "Ovládání" }, Obsluz(() => Klik(okno, "ovládáníMenuItem")));
             Assert.Equal(new[] { "O programu" }, Obsluz(() => Klik(okno, "oProgramuToolStripMenuItem")));
