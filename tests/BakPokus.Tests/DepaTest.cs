@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using BakPokus;
 using Xunit;
@@ -36,9 +37,17 @@ namespace BakPokus.Tests
             });
         }
 
+        /// <summary>
+        /// Pokryj depy spouští čekací okno v novém vlákně a po výpočtu ho ruší voláním Thread.Abort. Pod Mono
+        /// sdílejí všechna vlákna jedno spojení s X; vlákno zrušené uprostřed práce s ním ztratí události
+        /// jiných oken (test pak čeká navždy), nebo ukáže hlášení, které nikdo nezavře. Test proto po dobu
+        /// kliku drží zámek Xlib, takže čekací vlákno zanikne dřív, než na spojení sáhne.
+        /// </summary>
         static List<string> PokryjDepy(editorGrafu okno)
         {
-            return Obsluz(() => Klik(okno, "pokryjDepyMenuItem"));
+            lock (typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11")
+                .GetField("XlibLock", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null))
+                return Obsluz(() => Klik(okno, "pokryjDepyMenuItem"));
         }
 
         [Fact]
