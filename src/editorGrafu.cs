@@ -460,16 +460,16 @@ namespace BakPokus
             {
                 zrusCestuMenuItem_Click(sender, e);
                 editor.ZrusDepa();
-                Thread vlastni = new Thread(new ThreadStart(ThreadProc));
-                vlastni.Start();
+                cekDialog.Show(this);
+                cekDialog.Refresh();
                 if (editor.PokryjDepy(atraktivniVzdalenost) == null)
                 {
-                    vlastni.Abort();
+                    cekDialog.Close();
                     Hlaseni.Chyba("V grafu nejsou žádné vrcholy nebo nejsou všechny vrcholy propojeny hranami - graf není celistvý!", null);
                 }
                 else
                 {
-                    vlastni.Abort();
+                    cekDialog.Close();
                     dopravniPraceMenu.Enabled = true;
                     zrusDepaMenu.Enabled = true;
                     udajeMenu.Enabled = true;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BakPokus;
 using Xunit;
@@ -37,17 +36,26 @@ namespace BakPokus.Tests
             });
         }
 
+        static bool Cekani()
+        {
+            return Application.OpenForms.OfType<cekaniDialog>().Any(f => f.Visible);
+        }
+
         /// <summary>
-        /// Pokryj depy spouští čekací okno v novém vlákně a po výpočtu ho ruší voláním Thread.Abort. Pod Mono
-        /// sdílejí všechna vlákna jedno spojení s X; vlákno zrušené uprostřed práce s ním ztratí události
-        /// jiných oken (test pak čeká navždy), nebo ukáže hlášení, které nikdo nezavře. Test proto po dobu
-        /// kliku drží zámek Xlib, takže čekací vlákno zanikne dřív, než na spojení sáhne.
+        /// Klikne na Pokryj depy. Najde-li depa, je čekací okno vidět, když editor po výpočtu překresluje
+        /// plátno; nezůstane otevřené pod hlášením ani po kliku.
         /// </summary>
         static List<string> PokryjDepy(editorGrafu okno)
         {
-            lock (typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11")
-                .GetField("XlibLock", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null))
-                return Obsluz(() => Klik(okno, "pokryjDepyMenuItem"));
+            bool priVypoctu = false, podHlasenim = false;
+            KresliciPlatno platno = Pole<KresliciPlatno>(okno, "platno");
+            InvalidateEventHandler prekresleni = (s, e) => priVypoctu = Cekani();
+            platno.Invalidated += prekresleni;
+            List<string> tituly = Obsluz(() => Klik(okno, "pokryjDepyMenuItem"), d => { podHlasenim = Cekani(); Zavri(d); });
+            platno.Invalidated -= prekresleni;
+            Assert.Equal(tituly.Count == 0, priVypoctu);
+            Assert.False(podHlasenim || Cekani());
+            return tituly;
         }
 
         [Fact]
