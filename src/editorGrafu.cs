@@ -6,6 +6,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Threading;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.IO;
 
@@ -368,6 +369,7 @@ namespace BakPokus
                 using (OpenFileDialog openDialog = new OpenFileDialog())
                 {
                     BinaryFormatter bf = new BinaryFormatter();
+                    bf.Binder = new TypyProjektu();
 
                     openDialog.Filter = filterGrf;
                     if (openDialog.ShowDialog() == DialogResult.OK)
@@ -422,6 +424,28 @@ namespace BakPokus
             catch (Exception er)
             {
                 Hlaseni.Chyba("Chyba při nahrávání grafu:\n" + er.Message, null);
+            }
+        }
+
+        /// <summary>
+        /// Při otevírání projektu povolí jen typy, ze kterých se ukládaný editor skládá: třídy
+        /// programu, jejich seznamy, bod, velikost a obrázek pozadí.
+        /// </summary>
+        private class TypyProjektu : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type typ = Type.GetType(typeName + ", " + assemblyName, true);
+                if (!Povoleny(typ))
+                    throw new SerializationException("Soubor obsahuje nepovolený typ " + typeName);
+                return typ;
+            }
+
+            private static bool Povoleny(Type typ)
+            {
+                if (typ.IsGenericType && typ.GetGenericTypeDefinition() == typeof(List<>))
+                    return Povoleny(typ.GetGenericArguments()[0]);
+                return typ.Assembly == typeof(Editor).Assembly || typ == typeof(Point) || typ == typeof(Size) || typ == typeof(Bitmap);
             }
         }
 
