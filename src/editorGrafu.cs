@@ -261,6 +261,7 @@ namespace BakPokus
             {
                 if (dialogNovy.ShowDialog() == DialogResult.OK)
                 {
+                    cestaKProjektu = "";
                     if (dialogNovy.BitMapPozadi == null)
                     {
                         platno.InicializujRozmer(dialogNovy.RozmerPlatna);
@@ -329,8 +330,8 @@ namespace BakPokus
                     {
                         bf.Serialize(fs, this.editor);
                     }
+                    this.cestaKProjektu = saveDialog.FileName;
                 }
-                this.cestaKProjektu = saveDialog.FileName;
             }
 
         }

@@ -76,6 +76,20 @@ namespace BakPokus.Tests
         }
 
         [Fact]
+        public void UlozitPoNovemProjektu_NeprepiseSouborPredchozihoProjektu()
+        {
+            string soubor = Docasny("predchozi.grf");
+            editorGrafu okno = Okno();
+            Obsluz(() => Klik(okno, "uložitJakoMenuItem"), Soubor(soubor));
+            byte[] ulozeno = File.ReadAllBytes(soubor);
+            Obsluz(() => Klik(okno, "novýMenuItem"), BezPozadi("400", "400"));
+            Graf(okno, new[] { new Point(100, 100) });
+
+            Assert.Single(Obsluz(() => Klik(okno, "uložitMenuItem")));
+            Assert.Equal(ulozeno, File.ReadAllBytes(soubor));
+        }
+
+        [Fact]
         public void OtevritPriOtevrenemProjektu_DaVelikostOtevrenehoProjektu()
         {
             string soubor = Docasny("maly400.grf");
