@@ -1295,10 +1295,9 @@ namespace BakPokus
             if (depa == null || depa.Count == 0)
                 return false;
 
-            // An existing matrix is reused as it is and computed only when none exists, since
+            // The matrix is computed anew, since the graph may have changed since the last one and
             // priradDepumObvody cannot run without it. Connectivity is not checked here.
-            if (distancniMatice == null)
-                distancniMatice = SpoctiDistancniMatici(SpoctiMaticiVzdalenosti());
+            distancniMatice = SpoctiDistancniMatici(SpoctiMaticiVzdalenosti());
 
             priradDepumObvody(depa);
             // The returned total is discarded; the call fills DopravniPrace on each depot.

@@ -160,6 +160,19 @@ namespace BakPokus.Tests
         }
 
         [Fact]
+        public void VlastniDepaPoPridaniHrany_PocitajiSNovouHranou()
+        {
+            editorGrafu okno = DveSkupiny();
+            Klik(okno, "umístiVlastníDepaMenu");
+            Mys(okno, MouseButtons.Left, new Point(100, 100), new Point(300, 100));
+            Klik(okno, MouseButtons.Left, 100, 100);
+
+            Klik(okno, "depaOkButton");
+
+            Assert.Equal(2 * (100 + 200 + 200 + 300 + 400), Assert.Single(Depa(okno)).DopravniPrace);
+        }
+
+        [Fact]
         public void VlastniDepaBezVyberu_Odmitne()
         {
             editorGrafu okno = DveSkupiny();
