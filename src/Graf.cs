@@ -274,6 +274,8 @@ namespace BakPokus
                         foreach (GrafHrana h in v.PrilehleHrany)
                         {
                             hrany.Remove(h);
+                            if (h.DejDruhyVrchol(v) != v)
+                                h.DejDruhyVrchol(v).OdeberIncidujiciHranu(h);
                         }
                         /* pokud se daly odebrat všechny hrany v seznamu incidujících,
                          * pak se vysoce pravděpodobně jedná o vrchol, jehož hrany
@@ -569,15 +571,16 @@ namespace BakPokus
         /// </summary>
         /// <param name="koncovyVrchol">Koncový vrchol, do kterého se hledá cesta.
         /// Pokud se nezadá, pak se cesta hledá do daného koncevého vrcholu</param>
+        /// <param name="pocatecniVrchol">Počáteční vrchol cesty. Pokud se nezadá, pak daný výchozí vrchol</param>
         /// <returns>Seznam hran cesty. Pokud není cesta nalezena, pak null</returns>
-        public List<GrafHrana> RekonstrukceCesty(GrafVrchol koncovyVrchol = null)
+        public List<GrafHrana> RekonstrukceCesty(GrafVrchol koncovyVrchol = null, GrafVrchol pocatecniVrchol = null)
         {
             GrafVrchol konecCesty = null;//cíl cesty
             if (koncovyVrchol != null)
                 konecCesty = koncovyVrchol;
             else
                 konecCesty = koncovy;
-            GrafVrchol pocatekCesty = vychozi;//start cesty
+            GrafVrchol pocatekCesty = pocatecniVrchol != null ? pocatecniVrchol : vychozi;//start cesty
             List<GrafHrana> cesta = new List<GrafHrana>();//zde se budou ukládat zkoumané hrany
             GrafVrchol aktualni = konecCesty; //zde se budou ukládat projté vrcholy
             GrafHrana hranaAktualniho = null;//dočasná proměnná pro lepší orientaci hrany v cestě
@@ -587,7 +590,7 @@ namespace BakPokus
 
             // Walks back from the end, taking at each step an edge whose weight plus the
             // neighbour's distance equals the current distance. The distances come from the last
-            // HledejMinCestu run, which must have started at vychozi.
+            // HledejMinCestu run, which must have started at pocatekCesty.
             while (aktualni != pocatekCesty)
             {
                 double nejmensiVzdalenost = aktualni.Vzdalenost;
@@ -870,7 +873,7 @@ namespace BakPokus
         public double ZjistiDelkuMinimalniCesty(GrafVrchol pocatek, GrafVrchol konec)
         {
             HledejMinCestu(pocatek, konec);
-            List<GrafHrana> cesta = RekonstrukceCesty();
+            List<GrafHrana> cesta = RekonstrukceCesty(konec, pocatek);
             return ZjistiDelkuMinimalniCesty(cesta);
         }
 
@@ -1022,11 +1025,11 @@ namespace BakPokus
         }
 
         /// <summary>
-        /// Returns null, not an empty list, for a null or empty input.
+        /// Returns null for a null input and an empty list for an empty one.
         /// </summary>
         List<Depo> vytvorDepa(List<GrafVrchol> vrcholy)
         {
-            if (vrcholy == null || vrcholy.Count == 0)
+            if (vrcholy == null)
                 return null;
 
             List<Depo> depa = new List<Depo>();
