@@ -294,26 +294,31 @@ namespace BakPokus
             // Horizontal line inset 15 px at both ends. For a 109x49 box it runs from x=15 to x=94
             // at y=24+5=29.
             e.Graphics.DrawLine(pero, 15, hranaNahled.Height / 2 + 5, hranaNahled.Width - 15, hranaNahled.Height / 2 + 5);
+            pero.Dispose();
         }
         private void hranaKurzorNahled_Paint(object sender, PaintEventArgs e)
         {
             pero = new Pen(hranaKurzorButton.BackColor, (float)hranaKurzorNumeric.Value);
             e.Graphics.DrawLine(pero, 15, hranaKurzorNahled.Height / 2 + 5, hranaKurzorNahled.Width - 15, hranaKurzorNahled.Height / 2 + 5);
+            pero.Dispose();
         }
         private void hranaPomocNahled_Paint(object sender, PaintEventArgs e)
         {
             pero = new Pen(hranaPomocnaButton.BackColor, (float)hranaPomocnaNumeric.Value);
             e.Graphics.DrawLine(pero, 15, hranaPomocNahled.Height / 2 + 5, hranaPomocNahled.Width - 15, hranaPomocNahled.Height / 2 + 5);
+            pero.Dispose();
         }
         private void hranaAktivNahled_Paint(object sender, PaintEventArgs e)
         {
             pero = new Pen(hranaAktivniButton.BackColor, (float)hranaAktivniNumeric.Value);
             e.Graphics.DrawLine(pero, 15, hranaAktivNahled.Height / 2 + 5, hranaAktivNahled.Width - 15, hranaAktivNahled.Height / 2 + 5);
+            pero.Dispose();
         }
         private void hranaCestaNahled_Paint(object sender, PaintEventArgs e)
         {
             pero = new Pen(hranaCestaButton.BackColor, (float)hranaCestaNumeric.Value);
             e.Graphics.DrawLine(pero, 15, hranaCestaNahled.Height / 2 + 5, hranaCestaNahled.Width - 15, hranaCestaNahled.Height / 2 + 5);
+            pero.Dispose();
         }
 
         private void vrcholNahled_Paint(object sender, PaintEventArgs e)
@@ -323,36 +328,42 @@ namespace BakPokus
             rec = new Rectangle(vrcholNahled.Height, vrcholNahled.Width / 5, Nastaveni.PolomerVrcholu * 2, Nastaveni.PolomerVrcholu * 2);
             pero = new Pen(barvaVrcholuButton.BackColor, (float)vrcholTloustkaNumeric.Value);
             e.Graphics.DrawEllipse(pero, rec);
+            pero.Dispose();
         }
         private void vrcholKurzoNahled_Paint(object sender, PaintEventArgs e)
         {
             rec = new Rectangle(vrcholKurzoNahled.Height, vrcholKurzoNahled.Width / 5, Nastaveni.PolomerVrcholu * 2, Nastaveni.PolomerVrcholu * 2);
             pero = new Pen(vrcholKurzorButton.BackColor, (float)vrcholKurzorTloustkaNumeric.Value);
             e.Graphics.DrawEllipse(pero, rec);
+            pero.Dispose();
         }
         private void vrcholAktivniNahled_Paint(object sender, PaintEventArgs e)
         {
             rec = new Rectangle(vrcholAktivniNahled.Height, vrcholAktivniNahled.Width / 5, Nastaveni.PolomerVrcholu * 2, Nastaveni.PolomerVrcholu * 2);
             pero = new Pen(vrcholAktivniButton.BackColor, (float)vrcholAktivniTloustkaNumeric.Value);
             e.Graphics.DrawEllipse(pero, rec);
+            pero.Dispose();
         }
         private void vrcholCestaNahled_Paint(object sender, PaintEventArgs e)
         {
             rec = new Rectangle(vrcholCestaNahled.Height, vrcholCestaNahled.Width / 5, Nastaveni.PolomerVrcholu * 2, Nastaveni.PolomerVrcholu * 2);
             pero = new Pen(vrcholCestaButton.BackColor, (float)vrcholCestaTloustkaNumeric.Value);
             e.Graphics.DrawEllipse(pero, rec);
+            pero.Dispose();
         }
         private void vrcholDepoNahled_Paint(object sender, PaintEventArgs e)
         {
             rec = new Rectangle(vrcholDepoNahled.Height, vrcholDepoNahled.Width / 5, Nastaveni.PolomerVrcholu * 2, Nastaveni.PolomerVrcholu * 2);
             pero = new Pen(vrcholDepoButton.BackColor, (float)vrcholDepoTloustkaNumeric.Value);
             e.Graphics.DrawEllipse(pero, rec);
+            pero.Dispose();
         }
         private void vrcholObvodNahled_Paint(object sender, PaintEventArgs e)
         {
             rec = new Rectangle(vrcholObvodNahled.Height, vrcholObvodNahled.Width / 5, Nastaveni.PolomerVrcholu * 2, Nastaveni.PolomerVrcholu * 2);
             pero = new Pen(vrcholObvodButton.BackColor, (float)vrcholObvodTloustkaNumeric.Value);
             e.Graphics.DrawEllipse(pero, rec);
+            pero.Dispose();
         }
         #endregion
 

@@ -291,11 +291,13 @@ namespace BakPokus
 
 					if (hlpImg.Width < 400 || hlpImg.Height < 400)
 					{
+						hlpImg.Dispose();
 						Hlaseni.Chyba("Minimální rozměr je 400x400!", FilePathTextBox);
 						return;
 					}
 					if (hlpImg.Width > 4000 || hlpImg.Height > 4000)
 					{
+						hlpImg.Dispose();
 						Hlaseni.Chyba("Maximální rozměr je 4000x4000!", FilePathTextBox);
 						return;
 					}
