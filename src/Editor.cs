@@ -130,7 +130,7 @@ namespace BakPokus
         /// </param>
         /// <param name="min">zda hledáme mezi vrcholy začátky, konce nebo nic</param>
         /// <param name="depo">Příznak udávající stav nastavení programu na vkládání depo</param>
-        public bool KlikNaPlanto(MouseEventArgs e, Nullable<bool> min, bool depo)
+        public bool KlikNaPlatno(MouseEventArgs e, Nullable<bool> min, bool depo)
         {
             bool jestli;
             // Order decides priority. The middle button always removes, whatever the mode. min
@@ -323,7 +323,7 @@ namespace BakPokus
             return (double)graf.DejPraciDep();
         }
 
-        public void ZrushMinCestu()
+        public void ZrusMinCestu()
         {
             graf.ZrusMinCestu();
         }

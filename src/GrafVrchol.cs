@@ -131,11 +131,11 @@ namespace BakPokus
            // (95,95).
            vykreslovaciPoloha = new Point(this.poloha.X - polomer, this.poloha.Y - polomer);
            // Under zoom, the given point is a screen point. It is kept as the zoomed centre, and
-           // the stored position is scaled back by NormalnizujPolohu.
+           // the stored position is scaled back by NormalizujPolohu.
            zoomVykreslovaciPoloha = poloha;
            if (Nastaveni.Zoom != 1.0)
            {
-               NormalnizujPolohu();
+               NormalizujPolohu();
            }
            Nazev = nazev;
            // A new vertex has weight 1.0 and id -1 unless one is passed in.
@@ -220,14 +220,14 @@ namespace BakPokus
        public void ZmenPolohu(Point cilovaPoloha)
        {
            // Under zoom, the setter first stores the screen point. The draw corner is taken from
-           // that screen point before NormalnizujPolohu converts the position back. At zoom 1 the
+           // that screen point before NormalizujPolohu converts the position back. At zoom 1 the
            // zoomed centre is not updated, but Poloha does not read it then.
            Poloha = cilovaPoloha;
            vykreslovaciPoloha = new Point(poloha.X - polomer, poloha.Y - polomer);
            if (Nastaveni.Zoom != 1.0)
            {
                zoomVykreslovaciPoloha = cilovaPoloha;
-               NormalnizujPolohu();
+               NormalizujPolohu();
            }
        }
        /// <summary>
@@ -246,7 +246,7 @@ namespace BakPokus
        /// Metoda zajišťující normalizaci polohy. Využívá atributů v tomto programu definovaných a celá
        /// metoda je určena pro deserializaci.
        /// </summary>
-       private void NormalnizujPolohu()
+       private void NormalizujPolohu()
        {
            // Undoes the zoom steps. Negative steps multiply by KrokZoomu and positive steps
            // divide. Each step truncates, so with KrokZoomu 2 and two steps, 101 becomes 50 and

@@ -120,11 +120,11 @@ namespace BakPokus
         /// never left half loaded. This covers an out-of-range value, a missing line or a bad
         /// number.
         /// </summary>
-        public static void NahrajNastaveni(String nazevSoubrou)
+        public static void NahrajNastaveni(String nazevSouboru)
         {
             try
             {
-                using (System.IO.StreamReader sr = new System.IO.StreamReader(nazevSoubrou))
+                using (System.IO.StreamReader sr = new System.IO.StreamReader(nazevSouboru))
                 {
                     sr.ReadLine(); // [IZS]
                     // Accepted ranges are speed 1–300, arrival time 1–120, activation time 1–20

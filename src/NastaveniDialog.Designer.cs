@@ -41,7 +41,7 @@ namespace BakPokus
             this.label17 = new System.Windows.Forms.Label();
             this.vrcholCestaNahled = new System.Windows.Forms.GroupBox();
             this.vrcholAktivniNahled = new System.Windows.Forms.GroupBox();
-            this.vrcholKurzoNahled = new System.Windows.Forms.GroupBox();
+            this.vrcholKurzorNahled = new System.Windows.Forms.GroupBox();
             this.vrcholNahled = new System.Windows.Forms.GroupBox();
             this.vrcholCestaTloustkaNumeric = new System.Windows.Forms.NumericUpDown();
             this.vrcholAktivniTloustkaNumeric = new System.Windows.Forms.NumericUpDown();
@@ -153,7 +153,7 @@ namespace BakPokus
             this.tabPage3.Controls.Add(this.label17);
             this.tabPage3.Controls.Add(this.vrcholCestaNahled);
             this.tabPage3.Controls.Add(this.vrcholAktivniNahled);
-            this.tabPage3.Controls.Add(this.vrcholKurzoNahled);
+            this.tabPage3.Controls.Add(this.vrcholKurzorNahled);
             this.tabPage3.Controls.Add(this.vrcholNahled);
             this.tabPage3.Controls.Add(this.vrcholCestaTloustkaNumeric);
             this.tabPage3.Controls.Add(this.vrcholAktivniTloustkaNumeric);
@@ -264,15 +264,15 @@ namespace BakPokus
             this.vrcholAktivniNahled.Text = "Náhled";
             this.vrcholAktivniNahled.Paint += new System.Windows.Forms.PaintEventHandler(this.vrcholAktivniNahled_Paint);
             // 
-            // vrcholKurzoNahled
+            // vrcholKurzorNahled
             // 
-            this.vrcholKurzoNahled.Location = new System.Drawing.Point(252, 105);
-            this.vrcholKurzoNahled.Name = "vrcholKurzoNahled";
-            this.vrcholKurzoNahled.Size = new System.Drawing.Size(109, 49);
-            this.vrcholKurzoNahled.TabIndex = 25;
-            this.vrcholKurzoNahled.TabStop = false;
-            this.vrcholKurzoNahled.Text = "Náhled";
-            this.vrcholKurzoNahled.Paint += new System.Windows.Forms.PaintEventHandler(this.vrcholKurzoNahled_Paint);
+            this.vrcholKurzorNahled.Location = new System.Drawing.Point(252, 105);
+            this.vrcholKurzorNahled.Name = "vrcholKurzorNahled";
+            this.vrcholKurzorNahled.Size = new System.Drawing.Size(109, 49);
+            this.vrcholKurzorNahled.TabIndex = 25;
+            this.vrcholKurzorNahled.TabStop = false;
+            this.vrcholKurzorNahled.Text = "Náhled";
+            this.vrcholKurzorNahled.Paint += new System.Windows.Forms.PaintEventHandler(this.vrcholKurzorNahled_Paint);
             // 
             // vrcholNahled
             // 
@@ -1156,7 +1156,7 @@ namespace BakPokus
         private System.Windows.Forms.Label label17;
         private System.Windows.Forms.GroupBox vrcholCestaNahled;
         private System.Windows.Forms.GroupBox vrcholAktivniNahled;
-        private System.Windows.Forms.GroupBox vrcholKurzoNahled;
+        private System.Windows.Forms.GroupBox vrcholKurzorNahled;
         private System.Windows.Forms.GroupBox vrcholNahled;
         private System.Windows.Forms.NumericUpDown vrcholCestaTloustkaNumeric;
         private System.Windows.Forms.NumericUpDown vrcholAktivniTloustkaNumeric;

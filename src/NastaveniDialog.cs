@@ -179,7 +179,7 @@ namespace BakPokus
         private void vrcholKurzorButton_Click(object sender, EventArgs e)
         {
             NabarvitButton(vrcholKurzorButton);
-            vrcholKurzoNahled.Invalidate();
+            vrcholKurzorNahled.Invalidate();
         }
 
         private void vrcholAktivniButton_Click(object sender, EventArgs e)
@@ -261,7 +261,7 @@ namespace BakPokus
 
         private void vrcholKurzorTloustkaNumeric_ValueChanged(object sender, EventArgs e)
         {
-            vrcholKurzoNahled.Invalidate();
+            vrcholKurzorNahled.Invalidate();
         }
 
         private void vrcholAktivniTloustkaNumeric_ValueChanged(object sender, EventArgs e)
@@ -330,9 +330,9 @@ namespace BakPokus
             e.Graphics.DrawEllipse(pero, rec);
             pero.Dispose();
         }
-        private void vrcholKurzoNahled_Paint(object sender, PaintEventArgs e)
+        private void vrcholKurzorNahled_Paint(object sender, PaintEventArgs e)
         {
-            rec = new Rectangle(vrcholKurzoNahled.Height, vrcholKurzoNahled.Width / 5, Nastaveni.PolomerVrcholu * 2, Nastaveni.PolomerVrcholu * 2);
+            rec = new Rectangle(vrcholKurzorNahled.Height, vrcholKurzorNahled.Width / 5, Nastaveni.PolomerVrcholu * 2, Nastaveni.PolomerVrcholu * 2);
             pero = new Pen(vrcholKurzorButton.BackColor, (float)vrcholKurzorTloustkaNumeric.Value);
             e.Graphics.DrawEllipse(pero, rec);
             pero.Dispose();

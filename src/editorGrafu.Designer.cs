@@ -464,7 +464,7 @@ namespace BakPokus
             this.cestaZrusButton.TabIndex = 25;
             this.cestaZrusButton.Text = "Zrušit";
             this.cestaZrusButton.UseVisualStyleBackColor = true;
-            this.cestaZrusButton.Click += new System.EventHandler(this.button2_Click);
+            this.cestaZrusButton.Click += new System.EventHandler(this.cestaZrusButton_Click);
             // 
             // cestaOkButton
             // 
@@ -474,7 +474,7 @@ namespace BakPokus
             this.cestaOkButton.TabIndex = 24;
             this.cestaOkButton.Text = "Ok";
             this.cestaOkButton.UseVisualStyleBackColor = true;
-            this.cestaOkButton.Click += new System.EventHandler(this.button1_Click);
+            this.cestaOkButton.Click += new System.EventHandler(this.cestaOkButton_Click);
             // 
             // platno
             // 

@@ -88,7 +88,7 @@ namespace BakPokus
                         vrcholZrusButton_Click(this, e);
                         hranaZrusButton_Click(this, e);
                     }
-                    bool kliknuto = editor.KlikNaPlanto(e, min, depa);
+                    bool kliknuto = editor.KlikNaPlatno(e, min, depa);
                     if (min == false && kliknuto)
                     {
                         vyzvaLabel.Text = "Hotovo";
@@ -375,11 +375,11 @@ namespace BakPokus
                     openDialog.Filter = filterGrf;
                     if (openDialog.ShowDialog() == DialogResult.OK)
                     {
-                        Boolean pomocna = false;
+                        Boolean prvniProjekt = false;
 
                         if(editor == null)
                         {
-                            pomocna = true;
+                            prvniProjekt = true;
                         }
 
                         //deserializace
@@ -398,7 +398,7 @@ namespace BakPokus
                             platno.PridejObrazek(editor.ArchivPlatna);
                         }
 
-                        if(pomocna)
+                        if(prvniProjekt)
                         {
                             InitializeHandlers();
                             InicializaceProjektu();
@@ -629,7 +629,7 @@ namespace BakPokus
 
         private void zrusCestuMenuItem_Click(object sender, EventArgs e)
         {
-            editor.ZrushMinCestu();
+            editor.ZrusMinCestu();
             this.zrusCestuMenuItem.Enabled = false;
             this.delkaMinCestyMenu.Enabled = false;
             this.minCestaGroup.Enabled = false;
@@ -650,7 +650,7 @@ namespace BakPokus
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void cestaOkButton_Click(object sender, EventArgs e)
         {
             Boolean? navrat = editor.NajdiMinCestu();
             if (navrat == null)
@@ -674,9 +674,9 @@ namespace BakPokus
             }
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void cestaZrusButton_Click(object sender, EventArgs e)
         {
-            editor.ZrushMinCestu();
+            editor.ZrusMinCestu();
             minCestaGroup.Enabled = false;
             min = null;
             platno.Picture.Invalidate();
@@ -684,7 +684,7 @@ namespace BakPokus
 
         private void cestaResetButton_Click(object sender, EventArgs e)
         {
-            editor.ZrushMinCestu();
+            editor.ZrusMinCestu();
             min = true;
             vyzvaLabel.Text = "Zadejte prosím počáteční vrchol cesty";
             platno.Picture.Invalidate();
@@ -734,16 +734,16 @@ namespace BakPokus
 
         private void údajeODepechToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            List<Depo> temp = editor.UdajeODepech();
-            if(temp==null)
+            List<Depo> udaje = editor.UdajeODepech();
+            if(udaje==null)
             {
                 Hlaseni.Informace("Pocet dep - 0", "Informace o depech");
                 return;
             }
             StringBuilder sb = new StringBuilder();
                 
-            sb.Append("Pocet dep - " + temp.Count.ToString() + "\n\n");
-            foreach (Depo dep in temp)
+            sb.Append("Pocet dep - " + udaje.Count.ToString() + "\n\n");
+            foreach (Depo dep in udaje)
             {
                 sb.Append(dep.Vrchol.Nazev + "\n");
             }
