@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using System.Security.Cryptography;
 using System.Runtime.Serialization;
 
 namespace BakPokus
@@ -222,12 +221,7 @@ namespace BakPokus
         public GrafPrvek DejAktivniho()
         {
             // Returns null when neither a vertex nor an edge is active.
-            GrafPrvek aktivni = graf.DejAktivni();
-            if (aktivni != null)
-            {
-                return aktivni;
-            }
-            return null;
+            return graf.DejAktivni();
         }
         /// <summary>
         /// Metoda, která spouští algoritmus hledání minimální cesty.
@@ -320,7 +314,7 @@ namespace BakPokus
 
         public double DejPraciDep()
         {
-            return (double)graf.DejPraciDep();
+            return graf.DejPraciDep();
         }
 
         public void ZrusMinCestu()
@@ -333,7 +327,7 @@ namespace BakPokus
         }
         public double DejDelkuMinCesty()
         {
-            return (double)graf.DejDelkuMinCesty();
+            return graf.DejDelkuMinCesty();
         }
 
         public void NovyGraf()

@@ -110,13 +110,12 @@ namespace BakPokus
         }
 
         /// <summary>
-        /// The cast to object makes this a reference comparison, ignoring any == defined on
-        /// GrafVrchol. Returns null when vrchol is neither endpoint.
+        /// Returns null when vrchol is neither endpoint.
         /// </summary>
         public GrafVrchol DejDruhyVrchol(GrafVrchol vrchol)
         {
-            if ((object)VrcholA == (object)vrchol) return VrcholB;
-            if ((object)VrcholB == (object)vrchol) return VrcholA;
+            if (VrcholA == vrchol) return VrcholB;
+            if (VrcholB == vrchol) return VrcholA;
             return null;
         }
     }

@@ -192,8 +192,7 @@ namespace BakPokus
            // The intersection test doubles the reach. A radius of 5 hits within 10 px. The
            // boundary counts as inside.
            int polomerOkolo = prunik ? polomer * 2 : polomer;
-           Point aktualniPoloha = Poloha;
-           return Math.Sqrt(Math.Pow(aktualniPoloha.X - poloha.X, 2) + Math.Pow(Poloha.Y - poloha.Y, 2)) <= polomerOkolo;
+           return Math.Sqrt(Math.Pow(Poloha.X - poloha.X, 2) + Math.Pow(Poloha.Y - poloha.Y, 2)) <= polomerOkolo;
        }
        /// <summary>
        /// Metoda zajišťující přidání incidující hrany tomuto vrcholu.

@@ -692,8 +692,7 @@ namespace BakPokus
 
         private void umístiVlastníDepaMenu_Click(object sender, EventArgs e)
         {
-            Boolean navrat = editor.KontrolaIntegrityGrafu();
-            if (!navrat)
+            if (!editor.KontrolaIntegrityGrafu())
             {
                 Hlaseni.Chyba("V grafu nejsou žádné vrcholy nebo nejsou všechny vrcholy propojeny hranami - graf není celistvý!", null);
                 return;
@@ -718,8 +717,7 @@ namespace BakPokus
 
         private void depaOkButton_Click(object sender, EventArgs e)
         {
-            Boolean flag = editor.UlozNovaDepa();
-            if (!flag)
+            if (!editor.UlozNovaDepa())
             {
                 Hlaseni.Chyba("Nebyla zadána žádná depa!", depaGroup);
                 return;
