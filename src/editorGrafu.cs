@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using System.Threading;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.IO;
@@ -501,11 +500,6 @@ namespace BakPokus
                     platno.Picture.Invalidate();
                 }
             }
-        }
-
-        public static void ThreadProc()
-        {
-            System.Windows.Forms.Application.Run(new cekaniDialog());
         }
 
         private void režimZoomMenuItem_Click(object sender, EventArgs e)
