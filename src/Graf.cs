@@ -274,8 +274,9 @@ namespace BakPokus
                         foreach (GrafHrana h in v.PrilehleHrany)
                         {
                             hrany.Remove(h);
-                            if (h.DejDruhyVrchol(v) != v)
-                                h.DejDruhyVrchol(v).OdeberIncidujiciHranu(h);
+                            GrafVrchol druhy = h.DejDruhyVrchol(v);
+                            if (druhy != v)
+                                druhy.OdeberIncidujiciHranu(h);
                         }
                         /* pokud se daly odebrat všechny hrany v seznamu incidujících,
                          * pak se vysoce pravděpodobně jedná o vrchol, jehož hrany
